@@ -65,16 +65,14 @@ namespace System.Windows.Data {
         /// <summary>Items on a page; 0 turns paging off.</summary>
         public int PageSize { get; set; }
 
-        public int PageIndex { get; set; }
-
         public int ItemCount {
             get { return this.source.Cast<object>().Count(); }
         }
 
-        /// <summary>Enumerates the current page of the source.</summary>
+        /// <summary>Enumerates the current page of the source: the first, as nothing here moves between pages.</summary>
         public IEnumerator GetEnumerator() {
             var items = this.source.Cast<object>();
-            return (this.PageSize == 0 ? items : items.Skip(this.PageIndex * this.PageSize).Take(this.PageSize)).GetEnumerator();
+            return (this.PageSize == 0 ? items : items.Take(this.PageSize)).GetEnumerator();
         }
     }
 }
