@@ -24,8 +24,8 @@ namespace CustomDataPagerWithPageSizeDropDown {
             int initPageSize = 5;
             List<int> result = new List<int>();
     
-            DataPager p = (DataPager)value;
-            for (int i = 1; i <= p.ItemCount/initPageSize; i++)
+            DataPager pager = (DataPager)value;
+            for (int i = 1; i <= pager.ItemCount/initPageSize; i++)
             {
                 result.Add(initPageSize * i);
             }
